@@ -1,0 +1,49 @@
+/*
+ * Exposes a bean that speaks text through the speech engine without blocking, and keeps a static
+ * instance count that each constructor raises and each finalizer lowers.
+ */
+using WComp.Beans;
+
+using SpeechLib;
+
+namespace WComp.Services {
+    [BeanAttribute("Services")]
+    public class TextToSpeech {
+		/// <summary>
+		/// This only falls when the garbage collector runs the finalizer, so it can still count
+		/// instances that are no longer reachable.
+		/// </summary>
+		private static int engineUsage;
+
+        /// <summary>
+        /// creates a new instance and adds one instance to the count
+        /// </summary>
+		public TextToSpeech(){
+			CreateEngineOnce();		
+		}
+
+        /// <summary>
+        /// destroys the current instance and removes one instance from the count
+        /// </summary>
+		~TextToSpeech(){
+			engineUsage--;
+		}
+
+        /// <summary>
+        /// speaks the given text asynchronously
+        /// </summary>
+        /// <param name="text">the text to be spoken</param>
+		public void Speak(string text){
+			SpVoice voice = new SpVoice();
+			// The async flag returns at once, so the caller goes on while speech plays.
+			voice.Speak(text, SpeechVoiceSpeakFlags.SVSFlagsAsync);
+		}
+
+        /// <summary>
+        /// increments the number of instances of the engine
+        /// </summary>
+        private static void CreateEngineOnce(){
+			engineUsage ++;
+		}
+    }
+}
