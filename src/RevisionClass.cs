@@ -1,5 +1,7 @@
 //This code is product of WComp version 3.2.1(.1).
 
+[assembly: System.Reflection.AssemblyVersion(RevisionClass.FullVersion)]
+
 internal static class RevisionClass {
 	public const string Major = "3";
 	public const string Minor = "2";
