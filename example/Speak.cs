@@ -1,4 +1,4 @@
-// Does the container's part: creates one bean and has it speak each command-line argument.
+// Creates one bean and has it speak each argument.
 #:project ../src
 var speech = new WComp.Services.TextToSpeech();
 foreach (var text in args) {

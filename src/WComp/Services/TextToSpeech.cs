@@ -5,6 +5,7 @@
 using WComp.Beans;
 
 using SpeechLib;
+using System.Threading;
 
 namespace WComp.Services {
     [BeanAttribute("Services")]
@@ -14,6 +15,11 @@ namespace WComp.Services {
 		/// instances that are no longer reachable.
 		/// </summary>
 		private static int engineUsage;
+
+		/// <summary>
+		/// the voice that speaks each text
+		/// </summary>
+		private SpVoice voice = new SpVoice();
 
         /// <summary>
         /// creates a new instance and adds one instance to the count
@@ -26,7 +32,7 @@ namespace WComp.Services {
         /// destroys the current instance and removes one instance from the count
         /// </summary>
 		~TextToSpeech(){
-			engineUsage--;
+			Interlocked.Decrement(ref engineUsage);
 		}
 
         /// <summary>
@@ -34,7 +40,6 @@ namespace WComp.Services {
         /// </summary>
         /// <param name="text">the text to be spoken</param>
 		public void Speak(string text){
-			SpVoice voice = new SpVoice();
 			// The async flag returns at once, so the caller goes on while speech plays.
 			voice.Speak(text, SpeechVoiceSpeakFlags.SVSFlagsAsync);
 		}
@@ -43,7 +48,7 @@ namespace WComp.Services {
         /// increments the number of instances of the engine
         /// </summary>
         private static void CreateEngineOnce(){
-			engineUsage ++;
+			Interlocked.Increment(ref engineUsage);
 		}
     }
 }
