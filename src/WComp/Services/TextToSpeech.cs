@@ -25,7 +25,7 @@ namespace WComp.Services {
         /// creates a new instance and adds one instance to the count
         /// </summary>
 		public TextToSpeech(){
-			CreateEngineOnce();		
+			IncrementEngineUsage();		
 		}
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace WComp.Services {
         /// <summary>
         /// increments the number of instances of the engine
         /// </summary>
-        private static void CreateEngineOnce(){
+        private static void IncrementEngineUsage(){
 			Interlocked.Increment(ref engineUsage);
 		}
     }
